@@ -1,42 +1,5 @@
 namespace JiraSyncTool.quariBexAPI {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.3752.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="APISoap", Namespace="http://quaribex.com/")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(object[]))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DataTable[]))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DataRow[]))]
     public partial class API : System.Web.Services.Protocols.SoapHttpClientProtocol {
-
-        private System.Threading.SendOrPostCallback CreateCollectedItemOperationCompleted;
-
-        private System.Threading.SendOrPostCallback UploadDataSourceFileOperationCompleted;
-
-        private System.Threading.SendOrPostCallback DownloadDataSourceFileOperationCompleted;
-
-        private System.Threading.SendOrPostCallback GetCompanyDictionaryAutoRuleSamplesOperationCompleted;
-
-        private System.Threading.SendOrPostCallback UpsertStartWorkDictionaryAutoRuleOperationCompleted;
-
-        private System.Threading.SendOrPostCallback UpsertStopWorkDictionaryAutoRuleOperationCompleted;
-
-        private System.Threading.SendOrPostCallback DeleteDictionaryAutoRuleOperationCompleted;
-
-        private System.Threading.SendOrPostCallback GetUsersDictionaryAutoRulesOperationCompleted;
-
-        private System.Threading.SendOrPostCallback GetStartWorkDictionaryAutoRulesOperationCompleted;
-
-        private System.Threading.SendOrPostCallback GetStopWorkDictionaryAutoRulesOperationCompleted;
-
-        private System.Threading.SendOrPostCallback GetJiraTokenOperationCompleted;
-
-        private System.Threading.SendOrPostCallback CreateIssueOperationCompleted;
-
-        private System.Threading.SendOrPostCallback GetPOIsOperationCompleted;
-
-        private System.Threading.SendOrPostCallback ImportPOIsOperationCompleted;
-
-        private System.Threading.SendOrPostCallback GetManualWorkItemsOperationCompleted;
 
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://quaribex.com/CreateCollectedItem", RequestNamespace="http://quaribex.com/", ResponseNamespace="http://quaribex.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public CreateCollectedItemRet CreateCollectedItem(System.Guid CompanyAuthCode, int userId, System.DateTime createDate, string key, string value) {

@@ -569,5 +569,28 @@ namespace JiraSyncTool.quariBexAPI {
             History = ((AssignedTaskHistory[])(results[1]));
             return ((GetAssignedTaskHistoryRet)(results[0]));
         }
+        
+        /// <remarks/>
+        public void GetAssignedTaskHistoryAsync(System.Guid CompanyAuthCode, int UserId, int TaskId) {
+            this.GetAssignedTaskHistoryAsync(CompanyAuthCode, UserId, TaskId, null);
+        }
+        
+        /// <remarks/>
+        public void GetAssignedTaskHistoryAsync(System.Guid CompanyAuthCode, int UserId, int TaskId, object userState) {
+            if ((this.GetAssignedTaskHistoryOperationCompleted == null)) {
+                this.GetAssignedTaskHistoryOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetAssignedTaskHistoryOperationCompleted);
+            }
+            this.InvokeAsync("GetAssignedTaskHistory", new object[] {
+                        CompanyAuthCode,
+                        UserId,
+                        TaskId}, this.GetAssignedTaskHistoryOperationCompleted, userState);
+        }
+        
+        private void OnGetAssignedTaskHistoryOperationCompleted(object arg) {
+            if ((this.GetAssignedTaskHistoryCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetAssignedTaskHistoryCompleted(this, new GetAssignedTaskHistoryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
     }
 }

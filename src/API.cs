@@ -831,5 +831,539 @@ namespace JiraSyncTool.quariBexAPI {
         public void UpdateUserAsync(System.Guid CompanyAuthCode, int targetUserId, string firstName, string lastName, string email, UserAccessLevel accessLevel, NODE_STATUS status, string cultureId, string extId, string activeDirectoryUserPrincipalName, string password) {
             this.UpdateUserAsync(CompanyAuthCode, targetUserId, firstName, lastName, email, accessLevel, status, cultureId, extId, activeDirectoryUserPrincipalName, password, null);
         }
+        
+        /// <remarks/>
+        public void UpdateUserAsync(System.Guid CompanyAuthCode, int targetUserId, string firstName, string lastName, string email, UserAccessLevel accessLevel, NODE_STATUS status, string cultureId, string extId, string activeDirectoryUserPrincipalName, string password, object userState) {
+            if ((this.UpdateUserOperationCompleted == null)) {
+                this.UpdateUserOperationCompleted = new System.Threading.SendOrPostCallback(this.OnUpdateUserOperationCompleted);
+            }
+            this.InvokeAsync("UpdateUser", new object[] {
+                        CompanyAuthCode,
+                        targetUserId,
+                        firstName,
+                        lastName,
+                        email,
+                        accessLevel,
+                        status,
+                        cultureId,
+                        extId,
+                        activeDirectoryUserPrincipalName,
+                        password}, this.UpdateUserOperationCompleted, userState);
+        }
+        
+        private void OnUpdateUserOperationCompleted(object arg) {
+            if ((this.UpdateUserCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.UpdateUserCompleted(this, new UpdateUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://quaribex.com/GetUser", RequestNamespace="http://quaribex.com/", ResponseNamespace="http://quaribex.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public GetUserRet GetUser(System.Guid CompanyAuthCode, int targetUserId, out Worker user) {
+            object[] results = this.Invoke("GetUser", new object[] {
+                        CompanyAuthCode,
+                        targetUserId});
+            user = ((Worker)(results[1]));
+            return ((GetUserRet)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void GetUserAsync(System.Guid CompanyAuthCode, int targetUserId) {
+            this.GetUserAsync(CompanyAuthCode, targetUserId, null);
+        }
+        
+        /// <remarks/>
+        public void GetUserAsync(System.Guid CompanyAuthCode, int targetUserId, object userState) {
+            if ((this.GetUserOperationCompleted == null)) {
+                this.GetUserOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetUserOperationCompleted);
+            }
+            this.InvokeAsync("GetUser", new object[] {
+                        CompanyAuthCode,
+                        targetUserId}, this.GetUserOperationCompleted, userState);
+        }
+        
+        private void OnGetUserOperationCompleted(object arg) {
+            if ((this.GetUserCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetUserCompleted(this, new GetUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://quaribex.com/GetAllUsers", RequestNamespace="http://quaribex.com/", ResponseNamespace="http://quaribex.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public GetAllUsersRet GetAllUsers(System.Guid companyAuthCode, bool includeDeleted, out Worker[] users) {
+            object[] results = this.Invoke("GetAllUsers", new object[] {
+                        companyAuthCode,
+                        includeDeleted});
+            users = ((Worker[])(results[1]));
+            return ((GetAllUsersRet)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void GetAllUsersAsync(System.Guid companyAuthCode, bool includeDeleted) {
+            this.GetAllUsersAsync(companyAuthCode, includeDeleted, null);
+        }
+        
+        /// <remarks/>
+        public void GetAllUsersAsync(System.Guid companyAuthCode, bool includeDeleted, object userState) {
+            if ((this.GetAllUsersOperationCompleted == null)) {
+                this.GetAllUsersOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetAllUsersOperationCompleted);
+            }
+            this.InvokeAsync("GetAllUsers", new object[] {
+                        companyAuthCode,
+                        includeDeleted}, this.GetAllUsersOperationCompleted, userState);
+        }
+        
+        private void OnGetAllUsersOperationCompleted(object arg) {
+            if ((this.GetAllUsersCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetAllUsersCompleted(this, new GetAllUsersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://quaribex.com/ReopenUser", RequestNamespace="http://quaribex.com/", ResponseNamespace="http://quaribex.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public ReopenUserRet ReopenUser(System.Guid CompanyAuthCode, int targetUserId) {
+            object[] results = this.Invoke("ReopenUser", new object[] {
+                        CompanyAuthCode,
+                        targetUserId});
+            return ((ReopenUserRet)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void ReopenUserAsync(System.Guid CompanyAuthCode, int targetUserId) {
+            this.ReopenUserAsync(CompanyAuthCode, targetUserId, null);
+        }
+        
+        /// <remarks/>
+        public void ReopenUserAsync(System.Guid CompanyAuthCode, int targetUserId, object userState) {
+            if ((this.ReopenUserOperationCompleted == null)) {
+                this.ReopenUserOperationCompleted = new System.Threading.SendOrPostCallback(this.OnReopenUserOperationCompleted);
+            }
+            this.InvokeAsync("ReopenUser", new object[] {
+                        CompanyAuthCode,
+                        targetUserId}, this.ReopenUserOperationCompleted, userState);
+        }
+        
+        private void OnReopenUserOperationCompleted(object arg) {
+            if ((this.ReopenUserCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.ReopenUserCompleted(this, new ReopenUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://quaribex.com/ImportUsersAndGroups", RequestNamespace="http://quaribex.com/", ResponseNamespace="http://quaribex.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public ImportUsersAndGroupsRet ImportUsersAndGroups(System.Guid CompanyAuthCode, RootWorkerGroup hierarchy) {
+            object[] results = this.Invoke("ImportUsersAndGroups", new object[] {
+                        CompanyAuthCode,
+                        hierarchy});
+            return ((ImportUsersAndGroupsRet)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void ImportUsersAndGroupsAsync(System.Guid CompanyAuthCode, RootWorkerGroup hierarchy) {
+            this.ImportUsersAndGroupsAsync(CompanyAuthCode, hierarchy, null);
+        }
+        
+        /// <remarks/>
+        public void ImportUsersAndGroupsAsync(System.Guid CompanyAuthCode, RootWorkerGroup hierarchy, object userState) {
+            if ((this.ImportUsersAndGroupsOperationCompleted == null)) {
+                this.ImportUsersAndGroupsOperationCompleted = new System.Threading.SendOrPostCallback(this.OnImportUsersAndGroupsOperationCompleted);
+            }
+            this.InvokeAsync("ImportUsersAndGroups", new object[] {
+                        CompanyAuthCode,
+                        hierarchy}, this.ImportUsersAndGroupsOperationCompleted, userState);
+        }
+        
+        private void OnImportUsersAndGroupsOperationCompleted(object arg) {
+            if ((this.ImportUsersAndGroupsCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.ImportUsersAndGroupsCompleted(this, new ImportUsersAndGroupsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://quaribex.com/SetHourlyWagesForUser", RequestNamespace="http://quaribex.com/", ResponseNamespace="http://quaribex.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public SetHourlyWagesForUserRet SetHourlyWagesForUser(System.Guid CompanyAuthCode, int userId, decimal hourlyWages) {
+            object[] results = this.Invoke("SetHourlyWagesForUser", new object[] {
+                        CompanyAuthCode,
+                        userId,
+                        hourlyWages});
+            return ((SetHourlyWagesForUserRet)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void SetHourlyWagesForUserAsync(System.Guid CompanyAuthCode, int userId, decimal hourlyWages) {
+            this.SetHourlyWagesForUserAsync(CompanyAuthCode, userId, hourlyWages, null);
+        }
+        
+        /// <remarks/>
+        public void SetHourlyWagesForUserAsync(System.Guid CompanyAuthCode, int userId, decimal hourlyWages, object userState) {
+            if ((this.SetHourlyWagesForUserOperationCompleted == null)) {
+                this.SetHourlyWagesForUserOperationCompleted = new System.Threading.SendOrPostCallback(this.OnSetHourlyWagesForUserOperationCompleted);
+            }
+            this.InvokeAsync("SetHourlyWagesForUser", new object[] {
+                        CompanyAuthCode,
+                        userId,
+                        hourlyWages}, this.SetHourlyWagesForUserOperationCompleted, userState);
+        }
+        
+        private void OnSetHourlyWagesForUserOperationCompleted(object arg) {
+            if ((this.SetHourlyWagesForUserCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.SetHourlyWagesForUserCompleted(this, new SetHourlyWagesForUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://quaribex.com/SetPhoneNumberForUser", RequestNamespace="http://quaribex.com/", ResponseNamespace="http://quaribex.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public SetPhoneNumberForUserRet SetPhoneNumberForUser(System.Guid CompanyAuthCode, int userId, string phoneNumber) {
+            object[] results = this.Invoke("SetPhoneNumberForUser", new object[] {
+                        CompanyAuthCode,
+                        userId,
+                        phoneNumber});
+            return ((SetPhoneNumberForUserRet)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void SetPhoneNumberForUserAsync(System.Guid CompanyAuthCode, int userId, string phoneNumber) {
+            this.SetPhoneNumberForUserAsync(CompanyAuthCode, userId, phoneNumber, null);
+        }
+        
+        /// <remarks/>
+        public void SetPhoneNumberForUserAsync(System.Guid CompanyAuthCode, int userId, string phoneNumber, object userState) {
+            if ((this.SetPhoneNumberForUserOperationCompleted == null)) {
+                this.SetPhoneNumberForUserOperationCompleted = new System.Threading.SendOrPostCallback(this.OnSetPhoneNumberForUserOperationCompleted);
+            }
+            this.InvokeAsync("SetPhoneNumberForUser", new object[] {
+                        CompanyAuthCode,
+                        userId,
+                        phoneNumber}, this.SetPhoneNumberForUserOperationCompleted, userState);
+        }
+        
+        private void OnSetPhoneNumberForUserOperationCompleted(object arg) {
+            if ((this.SetPhoneNumberForUserCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.SetPhoneNumberForUserCompleted(this, new SetPhoneNumberForUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://quaribex.com/GetOrganizationHierarchy", RequestNamespace="http://quaribex.com/", ResponseNamespace="http://quaribex.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public GetOrganizationHierarchyRet GetOrganizationHierarchy(System.Guid CompanyAuthCode, out RootWorkerGroup hierarchy) {
+            object[] results = this.Invoke("GetOrganizationHierarchy", new object[] {
+                        CompanyAuthCode});
+            hierarchy = ((RootWorkerGroup)(results[1]));
+            return ((GetOrganizationHierarchyRet)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void GetOrganizationHierarchyAsync(System.Guid CompanyAuthCode) {
+            this.GetOrganizationHierarchyAsync(CompanyAuthCode, null);
+        }
+        
+        /// <remarks/>
+        public void GetOrganizationHierarchyAsync(System.Guid CompanyAuthCode, object userState) {
+            if ((this.GetOrganizationHierarchyOperationCompleted == null)) {
+                this.GetOrganizationHierarchyOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetOrganizationHierarchyOperationCompleted);
+            }
+            this.InvokeAsync("GetOrganizationHierarchy", new object[] {
+                        CompanyAuthCode}, this.GetOrganizationHierarchyOperationCompleted, userState);
+        }
+        
+        private void OnGetOrganizationHierarchyOperationCompleted(object arg) {
+            if ((this.GetOrganizationHierarchyCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetOrganizationHierarchyCompleted(this, new GetOrganizationHierarchyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://quaribex.com/GetOrganizationHierarchy_v2", RequestNamespace="http://quaribex.com/", ResponseNamespace="http://quaribex.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public GetOrganizationHierarchyRet_v2 GetOrganizationHierarchy_v2(System.Guid CompanyAuthCode, out RootWorkerGroup hierarchy) {
+            object[] results = this.Invoke("GetOrganizationHierarchy_v2", new object[] {
+                        CompanyAuthCode});
+            hierarchy = ((RootWorkerGroup)(results[1]));
+            return ((GetOrganizationHierarchyRet_v2)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void GetOrganizationHierarchy_v2Async(System.Guid CompanyAuthCode) {
+            this.GetOrganizationHierarchy_v2Async(CompanyAuthCode, null);
+        }
+        
+        /// <remarks/>
+        public void GetOrganizationHierarchy_v2Async(System.Guid CompanyAuthCode, object userState) {
+            if ((this.GetOrganizationHierarchy_v2OperationCompleted == null)) {
+                this.GetOrganizationHierarchy_v2OperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetOrganizationHierarchy_v2OperationCompleted);
+            }
+            this.InvokeAsync("GetOrganizationHierarchy_v2", new object[] {
+                        CompanyAuthCode}, this.GetOrganizationHierarchy_v2OperationCompleted, userState);
+        }
+        
+        private void OnGetOrganizationHierarchy_v2OperationCompleted(object arg) {
+            if ((this.GetOrganizationHierarchy_v2Completed != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetOrganizationHierarchy_v2Completed(this, new GetOrganizationHierarchy_v2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://quaribex.com/GetAssignedSupervisorsToWorkerGroup", RequestNamespace="http://quaribex.com/", ResponseNamespace="http://quaribex.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public GetAssignedSupervisorsToWorkerGroupRet GetAssignedSupervisorsToWorkerGroup(System.Guid CompanyAuthCode, int workerGroupId, out Worker[] supervisors) {
+            object[] results = this.Invoke("GetAssignedSupervisorsToWorkerGroup", new object[] {
+                        CompanyAuthCode,
+                        workerGroupId});
+            supervisors = ((Worker[])(results[1]));
+            return ((GetAssignedSupervisorsToWorkerGroupRet)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void GetAssignedSupervisorsToWorkerGroupAsync(System.Guid CompanyAuthCode, int workerGroupId) {
+            this.GetAssignedSupervisorsToWorkerGroupAsync(CompanyAuthCode, workerGroupId, null);
+        }
+        
+        /// <remarks/>
+        public void GetAssignedSupervisorsToWorkerGroupAsync(System.Guid CompanyAuthCode, int workerGroupId, object userState) {
+            if ((this.GetAssignedSupervisorsToWorkerGroupOperationCompleted == null)) {
+                this.GetAssignedSupervisorsToWorkerGroupOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetAssignedSupervisorsToWorkerGroupOperationCompleted);
+            }
+            this.InvokeAsync("GetAssignedSupervisorsToWorkerGroup", new object[] {
+                        CompanyAuthCode,
+                        workerGroupId}, this.GetAssignedSupervisorsToWorkerGroupOperationCompleted, userState);
+        }
+        
+        private void OnGetAssignedSupervisorsToWorkerGroupOperationCompleted(object arg) {
+            if ((this.GetAssignedSupervisorsToWorkerGroupCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetAssignedSupervisorsToWorkerGroupCompleted(this, new GetAssignedSupervisorsToWorkerGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://quaribex.com/GetWorkTimeForUser", RequestNamespace="http://quaribex.com/", ResponseNamespace="http://quaribex.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public GetWorkTimeForUserRet GetWorkTimeForUser(System.Guid CompanyAuthCode, int userId, System.DateTime startDate, System.DateTime endDate, out WorkTime[] workTimes) {
+            object[] results = this.Invoke("GetWorkTimeForUser", new object[] {
+                        CompanyAuthCode,
+                        userId,
+                        startDate,
+                        endDate});
+            workTimes = ((WorkTime[])(results[1]));
+            return ((GetWorkTimeForUserRet)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void GetWorkTimeForUserAsync(System.Guid CompanyAuthCode, int userId, System.DateTime startDate, System.DateTime endDate) {
+            this.GetWorkTimeForUserAsync(CompanyAuthCode, userId, startDate, endDate, null);
+        }
+        
+        /// <remarks/>
+        public void GetWorkTimeForUserAsync(System.Guid CompanyAuthCode, int userId, System.DateTime startDate, System.DateTime endDate, object userState) {
+            if ((this.GetWorkTimeForUserOperationCompleted == null)) {
+                this.GetWorkTimeForUserOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetWorkTimeForUserOperationCompleted);
+            }
+            this.InvokeAsync("GetWorkTimeForUser", new object[] {
+                        CompanyAuthCode,
+                        userId,
+                        startDate,
+                        endDate}, this.GetWorkTimeForUserOperationCompleted, userState);
+        }
+        
+        private void OnGetWorkTimeForUserOperationCompleted(object arg) {
+            if ((this.GetWorkTimeForUserCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetWorkTimeForUserCompleted(this, new GetWorkTimeForUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://quaribex.com/AssignUserToWorkerGroups", RequestNamespace="http://quaribex.com/", ResponseNamespace="http://quaribex.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public AssignUserToWorkerGroupsRet AssignUserToWorkerGroups(System.Guid CompanyAuthCode, int userId, int[] workerGroupIds) {
+            object[] results = this.Invoke("AssignUserToWorkerGroups", new object[] {
+                        CompanyAuthCode,
+                        userId,
+                        workerGroupIds});
+            return ((AssignUserToWorkerGroupsRet)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void AssignUserToWorkerGroupsAsync(System.Guid CompanyAuthCode, int userId, int[] workerGroupIds) {
+            this.AssignUserToWorkerGroupsAsync(CompanyAuthCode, userId, workerGroupIds, null);
+        }
+        
+        /// <remarks/>
+        public void AssignUserToWorkerGroupsAsync(System.Guid CompanyAuthCode, int userId, int[] workerGroupIds, object userState) {
+            if ((this.AssignUserToWorkerGroupsOperationCompleted == null)) {
+                this.AssignUserToWorkerGroupsOperationCompleted = new System.Threading.SendOrPostCallback(this.OnAssignUserToWorkerGroupsOperationCompleted);
+            }
+            this.InvokeAsync("AssignUserToWorkerGroups", new object[] {
+                        CompanyAuthCode,
+                        userId,
+                        workerGroupIds}, this.AssignUserToWorkerGroupsOperationCompleted, userState);
+        }
+        
+        private void OnAssignUserToWorkerGroupsOperationCompleted(object arg) {
+            if ((this.AssignUserToWorkerGroupsCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.AssignUserToWorkerGroupsCompleted(this, new AssignUserToWorkerGroupsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://quaribex.com/GetEffectiveSettingsForUsers", RequestNamespace="http://quaribex.com/", ResponseNamespace="http://quaribex.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public GetEffectiveSettingsForUsersRet GetEffectiveSettingsForUsers(System.Guid CompanyAuthCode, int[] userIds, out UserEffectiveSetting[] settings) {
+            object[] results = this.Invoke("GetEffectiveSettingsForUsers", new object[] {
+                        CompanyAuthCode,
+                        userIds});
+            settings = ((UserEffectiveSetting[])(results[1]));
+            return ((GetEffectiveSettingsForUsersRet)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void GetEffectiveSettingsForUsersAsync(System.Guid CompanyAuthCode, int[] userIds) {
+            this.GetEffectiveSettingsForUsersAsync(CompanyAuthCode, userIds, null);
+        }
+        
+        /// <remarks/>
+        public void GetEffectiveSettingsForUsersAsync(System.Guid CompanyAuthCode, int[] userIds, object userState) {
+            if ((this.GetEffectiveSettingsForUsersOperationCompleted == null)) {
+                this.GetEffectiveSettingsForUsersOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetEffectiveSettingsForUsersOperationCompleted);
+            }
+            this.InvokeAsync("GetEffectiveSettingsForUsers", new object[] {
+                        CompanyAuthCode,
+                        userIds}, this.GetEffectiveSettingsForUsersOperationCompleted, userState);
+        }
+        
+        private void OnGetEffectiveSettingsForUsersOperationCompleted(object arg) {
+            if ((this.GetEffectiveSettingsForUsersCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetEffectiveSettingsForUsersCompleted(this, new GetEffectiveSettingsForUsersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://quaribex.com/SetSystemSettingsForUser", RequestNamespace="http://quaribex.com/", ResponseNamespace="http://quaribex.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public SetSystemSettingsForUserRet SetSystemSettingsForUser(System.Guid CompanyAuthCode, SystemSetting systemSetting) {
+            object[] results = this.Invoke("SetSystemSettingsForUser", new object[] {
+                        CompanyAuthCode,
+                        systemSetting});
+            return ((SetSystemSettingsForUserRet)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void SetSystemSettingsForUserAsync(System.Guid CompanyAuthCode, SystemSetting systemSetting) {
+            this.SetSystemSettingsForUserAsync(CompanyAuthCode, systemSetting, null);
+        }
+        
+        /// <remarks/>
+        public void SetSystemSettingsForUserAsync(System.Guid CompanyAuthCode, SystemSetting systemSetting, object userState) {
+            if ((this.SetSystemSettingsForUserOperationCompleted == null)) {
+                this.SetSystemSettingsForUserOperationCompleted = new System.Threading.SendOrPostCallback(this.OnSetSystemSettingsForUserOperationCompleted);
+            }
+            this.InvokeAsync("SetSystemSettingsForUser", new object[] {
+                        CompanyAuthCode,
+                        systemSetting}, this.SetSystemSettingsForUserOperationCompleted, userState);
+        }
+        
+        private void OnSetSystemSettingsForUserOperationCompleted(object arg) {
+            if ((this.SetSystemSettingsForUserCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.SetSystemSettingsForUserCompleted(this, new SetSystemSettingsForUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://quaribex.com/UpdateSystemSettingForUser", RequestNamespace="http://quaribex.com/", ResponseNamespace="http://quaribex.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public UpdateSystemSettingForUserRet UpdateSystemSettingForUser(System.Guid CompanyAuthCode, SystemSetting systemSetting) {
+            object[] results = this.Invoke("UpdateSystemSettingForUser", new object[] {
+                        CompanyAuthCode,
+                        systemSetting});
+            return ((UpdateSystemSettingForUserRet)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void UpdateSystemSettingForUserAsync(System.Guid CompanyAuthCode, SystemSetting systemSetting) {
+            this.UpdateSystemSettingForUserAsync(CompanyAuthCode, systemSetting, null);
+        }
+        
+        /// <remarks/>
+        public void UpdateSystemSettingForUserAsync(System.Guid CompanyAuthCode, SystemSetting systemSetting, object userState) {
+            if ((this.UpdateSystemSettingForUserOperationCompleted == null)) {
+                this.UpdateSystemSettingForUserOperationCompleted = new System.Threading.SendOrPostCallback(this.OnUpdateSystemSettingForUserOperationCompleted);
+            }
+            this.InvokeAsync("UpdateSystemSettingForUser", new object[] {
+                        CompanyAuthCode,
+                        systemSetting}, this.UpdateSystemSettingForUserOperationCompleted, userState);
+        }
+        
+        private void OnUpdateSystemSettingForUserOperationCompleted(object arg) {
+            if ((this.UpdateSystemSettingForUserCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.UpdateSystemSettingForUserCompleted(this, new UpdateSystemSettingForUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://quaribex.com/AssignUsersToRole", RequestNamespace="http://quaribex.com/", ResponseNamespace="http://quaribex.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public AssignUsersToRoleRet AssignUsersToRole(System.Guid CompanyAuthCode, int[] userIds, int roleId) {
+            object[] results = this.Invoke("AssignUsersToRole", new object[] {
+                        CompanyAuthCode,
+                        userIds,
+                        roleId});
+            return ((AssignUsersToRoleRet)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void AssignUsersToRoleAsync(System.Guid CompanyAuthCode, int[] userIds, int roleId) {
+            this.AssignUsersToRoleAsync(CompanyAuthCode, userIds, roleId, null);
+        }
+        
+        /// <remarks/>
+        public void AssignUsersToRoleAsync(System.Guid CompanyAuthCode, int[] userIds, int roleId, object userState) {
+            if ((this.AssignUsersToRoleOperationCompleted == null)) {
+                this.AssignUsersToRoleOperationCompleted = new System.Threading.SendOrPostCallback(this.OnAssignUsersToRoleOperationCompleted);
+            }
+            this.InvokeAsync("AssignUsersToRole", new object[] {
+                        CompanyAuthCode,
+                        userIds,
+                        roleId}, this.AssignUsersToRoleOperationCompleted, userState);
+        }
+        
+        private void OnAssignUsersToRoleOperationCompleted(object arg) {
+            if ((this.AssignUsersToRoleCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.AssignUsersToRoleCompleted(this, new AssignUsersToRoleCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://quaribex.com/MoveUser", RequestNamespace="http://quaribex.com/", ResponseNamespace="http://quaribex.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public MoveUserRet MoveUser(System.Guid companyAuthCode, int userId, int newParentGroupId) {
+            object[] results = this.Invoke("MoveUser", new object[] {
+                        companyAuthCode,
+                        userId,
+                        newParentGroupId});
+            return ((MoveUserRet)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void MoveUserAsync(System.Guid companyAuthCode, int userId, int newParentGroupId) {
+            this.MoveUserAsync(companyAuthCode, userId, newParentGroupId, null);
+        }
+        
+        private bool IsLocalFileSystemWebService(string url) {
+            if (((url == null) 
+                        || (url == string.Empty))) {
+                return false;
+            }
+            System.Uri wsUri = new System.Uri(url);
+            if (((wsUri.Port >= 1024) 
+                        && (string.Compare(wsUri.Host, "localHost", System.StringComparison.OrdinalIgnoreCase) == 0))) {
+                return true;
+            }
+            return false;
+        }
     }
 }
