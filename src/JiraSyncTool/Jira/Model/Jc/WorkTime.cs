@@ -55,7 +55,7 @@ namespace JiraSyncTool.Jira.Model.Jc
                 // Any length of 60 seconds or less, including zero or negative, is logged as one
                 // minute.
                 d = 60;
-                Remaining = 60 - d;
+                Remaining = this.duration - 60;
             }
             // seconds
 
